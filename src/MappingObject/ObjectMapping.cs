@@ -1,0 +1,15 @@
+using AutoMapper;
+using SellingOil.DataAccess.Entities;
+using SellingOil.Service.Model;
+
+namespace SellingOil.Service.MappingObject
+{
+    public class ObjectMapping
+    {
+        public static void Configure()
+        {
+            Mapper.CreateMap<Category, CategoryMenu>();
+        }
+
+    }
+}
