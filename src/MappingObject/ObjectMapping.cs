@@ -8,7 +8,7 @@ namespace SellingOil.Service.MappingObject
     {
         public static void Configure()
         {
-            Mapper.CreateMap<Category, CategoryMenu>();
+            Mapper.Initialize(cfg => cfg.CreateMap<Category, CategoryMenu>());
         }
 
     }

@@ -1,0 +1,6 @@
+namespace SellingOil.DataAccess.Repository
+{
+    public class CategoryRepositoryImpl : GenericRepository<Entities.Category>, ICategoryRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SellingOil.DataAccess.Repository
+{
+    public interface IAdminRepository : IGenericRepository<Entities.Admin>
+    {
+    }
+}

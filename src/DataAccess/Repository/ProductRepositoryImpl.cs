@@ -1,0 +1,6 @@
+namespace SellingOil.DataAccess.Repository
+{
+    public class ProductRepositoryImpl : IProductRepository
+    {
+    }
+}

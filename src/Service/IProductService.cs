@@ -1,0 +1,6 @@
+namespace SellingOil.Service.Service
+{
+    public interface IProductService
+    {
+    }
+}
